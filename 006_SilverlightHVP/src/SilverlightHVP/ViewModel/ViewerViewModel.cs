@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ria;
+
+namespace SilverlightHVP.ViewModel
+{
+    /// <summary>
+    /// Holds the shared State and exposes nothing from it yet.
+    /// </summary>
+    public class ViewerViewModel
+    {
+        State state;
+        
+        public ViewerViewModel(State state)
+        {
+            this.state = state;
+        }
+
+    }
+}
