@@ -1,15 +1,14 @@
 namespace SilverlightHVP.Web
 {
     using System.Data.Entity;
-    using System.ServiceModel.DomainServices.EntityFramework;
-    using System.ServiceModel.DomainServices.Hosting;
-    using System.ServiceModel.DomainServices.Server;
+    using System.Web.DomainServices;
+    using System.Web.DomainServices.Providers;
+    using System.Web.Ria;
 
 
-    // Domain service over the TORDETIX_HVPEntities context.
+    // Domain service over the TORDETIX_HVPEntitiesConnection context.
     [Microsoft.VisualStudio.ServiceModel.DomainServices.Intellisense.SourceInfo(FileName=@"C:\Users\devuser\Documents\Visual Studio 2010\Projects - C Drive\SilverlightHVP\SilverlightHVP.Web\HVPConfigRIAService.cs", Line=14, Column=4)]    
-    [EnableClientAccess()]
-    public class HVPConfigRIAService : LinqToEntitiesDomainService<TORDETIX_HVPEntities>
+    public partial class HVPConfigRiaService : LinqToEntitiesDomainService<TORDETIX_HVPEntitiesConnection>
     {
         /// <summary>
         /// The constructor is empty because the base LinqToEntitiesDomainService creates the entity
@@ -17,7 +16,7 @@ namespace SilverlightHVP.Web
         /// and does not affect behaviour.
         /// </summary>
         [Microsoft.VisualStudio.ServiceModel.DomainServices.Intellisense.SourceInfo(FileName=@"C:\Users\devuser\Documents\Visual Studio 2010\Projects - C Drive\SilverlightHVP\SilverlightHVP.Web\HVPConfigRIAService.cs", Line=14, Column=4)]
-        public HVPConfigRIAService()
+        public HVPConfigRiaService()
         {
         }
     }

@@ -8,7 +8,7 @@ namespace SilverlightHVP.Web
     
     // Implements application logic using the TORDETIX_HVPEntitiesConnection context.
     [EnableClientAccess()]
-    public class HVPConfigRiaService : LinqToEntitiesDomainService<TORDETIX_HVPEntitiesConnection>
+    public partial class HVPConfigRiaService : LinqToEntitiesDomainService<TORDETIX_HVPEntitiesConnection>
     {
 
         /// <summary>
@@ -18,6 +18,14 @@ namespace SilverlightHVP.Web
         public System.Linq.IQueryable<SilverlightHVP.Web.Item> GetItems(int SetID)
         {
             return this.ObjectContext.Items.Where(e=>e.MySetID == SetID);
+        }
+
+        /// <summary>
+        /// Returns every item, unfiltered; the client's GetItemsTwoQuery asks for it.
+        /// </summary>
+        public System.Linq.IQueryable<SilverlightHVP.Web.Item> GetItemsTwo()
+        {
+            return this.ObjectContext.Items;
         }
 
         /// <summary>

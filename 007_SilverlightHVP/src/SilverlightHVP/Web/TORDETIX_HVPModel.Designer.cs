@@ -6,8 +6,8 @@ namespace SilverlightHVP.Web
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(Topic.TopicMetadata))]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TORDETIX_HVPModel", Name="Topic")]
-    public partial class Topic : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TORDETIX_HVPModel", Name="Topic")]
+    public partial class Topic : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new Topic object.
@@ -32,7 +32,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ID
         {
@@ -46,7 +46,7 @@ namespace SilverlightHVP.Web
                 {
                     OnIDChanging(value);
                     ReportPropertyChanging("ID");
-                    _ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ID");
                     OnIDChanged();
                 }
@@ -59,7 +59,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MyListableID
         {
@@ -71,7 +71,7 @@ namespace SilverlightHVP.Web
             {
                 OnMyListableIDChanging(value);
                 ReportPropertyChanging("MyListableID");
-                _MyListableID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MyListableID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MyListableID");
                 OnMyListableIDChanged();
             }
@@ -83,7 +83,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Offset
         {
@@ -95,7 +95,7 @@ namespace SilverlightHVP.Web
             {
                 OnOffsetChanging(value);
                 ReportPropertyChanging("Offset");
-                _Offset = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Offset = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Offset");
                 OnOffsetChanged();
             }
@@ -107,7 +107,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MyItem
         {
@@ -119,7 +119,7 @@ namespace SilverlightHVP.Web
             {
                 OnMyItemChanging(value);
                 ReportPropertyChanging("MyItem");
-                _MyItem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _MyItem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("MyItem");
                 OnMyItemChanged();
             }
@@ -129,7 +129,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TORDETIX_HVPModel", "FK_Topics_Listables", "Listables")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TORDETIX_HVPModel", "FK_Topics_Listables", "Listables")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -137,11 +137,11 @@ namespace SilverlightHVP.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables", "Listables").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables", "Listables").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables", "Listables").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables", "Listables").Value = value;
             }
         }
         /// <summary>
@@ -149,24 +149,24 @@ namespace SilverlightHVP.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Listable> ListableReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Listable> ListableReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables", "Listables");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables", "Listables");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables", "Listables", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables", "Listables", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TORDETIX_HVPModel", "FK_Topics_Listables_As_Items", "Listables")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("TORDETIX_HVPModel", "FK_Topics_Listables_As_Items", "Listables")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -174,11 +174,11 @@ namespace SilverlightHVP.Web
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables_As_Items", "Listables").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables_As_Items", "Listables").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables_As_Items", "Listables").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables_As_Items", "Listables").Value = value;
             }
         }
         /// <summary>
@@ -186,17 +186,17 @@ namespace SilverlightHVP.Web
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<Listable> Listable1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Listable> Listable1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables_As_Items", "Listables");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables_As_Items", "Listables");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables_As_Items", "Listables", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Listable>("TORDETIX_HVPModel.FK_Topics_Listables_As_Items", "Listables", value);
                 }
             }
         }
@@ -257,8 +257,8 @@ namespace SilverlightHVP.Web
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(TopicsView.TopicsViewMetadata))]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TORDETIX_HVPModel", Name="TopicsView")]
-    public partial class TopicsView : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="TORDETIX_HVPModel", Name="TopicsView")]
+    public partial class TopicsView : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new TopicsView object.
@@ -287,7 +287,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ListablesID
         {
@@ -301,7 +301,7 @@ namespace SilverlightHVP.Web
                 {
                     OnListablesIDChanging(value);
                     ReportPropertyChanging("ListablesID");
-                    _ListablesID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ListablesID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ListablesID");
                     OnListablesIDChanged();
                 }
@@ -314,7 +314,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string TextToDisplay
         {
@@ -328,7 +328,7 @@ namespace SilverlightHVP.Web
                 {
                     OnTextToDisplayChanging(value);
                     ReportPropertyChanging("TextToDisplay");
-                    _TextToDisplay = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _TextToDisplay = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("TextToDisplay");
                     OnTextToDisplayChanged();
                 }
@@ -341,7 +341,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ImageSource
         {
@@ -353,7 +353,7 @@ namespace SilverlightHVP.Web
             {
                 OnImageSourceChanging(value);
                 ReportPropertyChanging("ImageSource");
-                _ImageSource = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ImageSource = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ImageSource");
                 OnImageSourceChanged();
             }
@@ -365,7 +365,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int TopicsID
         {
@@ -379,7 +379,7 @@ namespace SilverlightHVP.Web
                 {
                     OnTopicsIDChanging(value);
                     ReportPropertyChanging("TopicsID");
-                    _TopicsID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TopicsID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TopicsID");
                     OnTopicsIDChanged();
                 }
@@ -392,7 +392,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Offset
         {
@@ -406,7 +406,7 @@ namespace SilverlightHVP.Web
                 {
                     OnOffsetChanging(value);
                     ReportPropertyChanging("Offset");
-                    _Offset = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Offset = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Offset");
                     OnOffsetChanged();
                 }
@@ -419,7 +419,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MyItem
         {
@@ -433,7 +433,7 @@ namespace SilverlightHVP.Web
                 {
                     OnMyItemChanging(value);
                     ReportPropertyChanging("MyItem");
-                    _MyItem = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MyItem = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MyItem");
                     OnMyItemChanged();
                 }
@@ -446,7 +446,7 @@ namespace SilverlightHVP.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int MyListableID
         {
@@ -460,7 +460,7 @@ namespace SilverlightHVP.Web
                 {
                     OnMyListableIDChanging(value);
                     ReportPropertyChanging("MyListableID");
-                    _MyListableID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _MyListableID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("MyListableID");
                     OnMyListableIDChanged();
                 }
