@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace SilverlightHVP.ViewModel
 {
@@ -82,6 +81,16 @@ namespace SilverlightHVP.ViewModel
             previousPosition = StartPosition;
             state.Position = StartPosition;
             SetURI();
+        }
+
+        /// <summary>
+        /// Called by the player view when a video ends: resets the position offset as a new item
+        /// does, so the next playback passes the Interval check again.
+        /// </summary>
+        public void VideoEnded()
+        {
+            previousPosition = StartPosition;
+            state.Position = StartPosition;
         }
 
         private void SetURI()

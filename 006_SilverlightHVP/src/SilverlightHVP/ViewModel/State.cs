@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Windows.Controls;
 using SilverlightHVP.Web;
 using System.Windows.Ria;
 using System.Collections.ObjectModel;
