@@ -57,7 +57,7 @@ namespace System.Web.DomainServices
         private static IResult Query(Type type, string operation, IQueryCollection query)
         {
             MethodInfo method = type.GetMethod(operation, BindingFlags.Public | BindingFlags.Instance);
-            if (method == null || method.ReturnType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(method.ReturnType))
+            if (method == null || !typeof(IEnumerable).IsAssignableFrom(method.ReturnType))
             {
                 return Results.Text("No query operation named " + operation, statusCode: StatusCodes.Status404NotFound);
             }
