@@ -229,14 +229,15 @@ namespace System.Windows.Ria
         /// </summary>
         internal TEntity Merge(TEntity entity)
         {
+            object identity = entity.GetIdentity();
             TEntity existing;
-            if (byIdentity.TryGetValue(entity.GetIdentity(), out existing))
+            if (byIdentity.TryGetValue(identity, out existing))
             {
                 return existing;
             }
             entity.container = container;
             entity.operations = operations;
-            byIdentity.Add(entity.GetIdentity(), entity);
+            byIdentity.Add(identity, entity);
             entities.Add(entity);
             return entity;
         }
