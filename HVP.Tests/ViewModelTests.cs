@@ -112,12 +112,27 @@ namespace HVP.Tests
         }
 
         [TestMethod]
-        public void ALinkToASetWithNoItemsShowsNoItemsFound()
+        public void StateLoadsTheSetItIsGivenAndAnEmptySetShowsNoItemsFound()
         {
-            string shown = MessagesShownBy(() => links.CurrentLink = state.Links.Single(l => l.NewSet == -1));
+            CollectionAssert.AreEqual(new[] { "News" }, Texts(new State(2).Items));
+
+            State empty = null;
+            string shown = MessagesShownBy(() => empty = new State(99));
 
             StringAssert.Contains(shown, "No Items Found!");
-            Assert.AreEqual("Loading Items...", items.Items.Single().TextToDisplay);
+            Assert.AreEqual("Loading Items...", empty.Items.Single().TextToDisplay);
+        }
+
+        [TestMethod]
+        public void ALinkWithNoNewSetKeepsTheCurrentSet()
+        {
+            links.CurrentLink = state.Links.Single(l => l.NewSet == -1);
+            Assert.AreEqual(3, items.Items.Count);
+
+            items.CurrentItem = items.Items[2];
+            player.PlayerPosition = TimeSpan.FromSeconds(6);
+            links.CurrentLink = links.Links.Single(l => l.TextToDisplay == "Loading Links...");
+            Assert.AreEqual("My Video", items.CurrentItem.TextToDisplay);
         }
 
         [TestMethod]
@@ -132,7 +147,7 @@ namespace HVP.Tests
             CollectionAssert.AreEqual(new[] { "More Videos" }, Texts(links.Links));
             Assert.AreEqual(Note, noteTaker.Message);
             links.Links.ToList();
-            Assert.AreEqual(string.Empty, noteTaker.Message, "each shown link toggles the note");
+            Assert.AreEqual(Note, noteTaker.Message, "reading the links again keeps the note");
 
             player.PlayerPosition = TimeSpan.FromSeconds(11);
             Assert.AreEqual(TimeSpan.FromSeconds(6), state.Position);

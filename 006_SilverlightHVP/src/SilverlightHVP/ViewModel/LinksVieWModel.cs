@@ -29,8 +29,7 @@ namespace SilverlightHVP.ViewModel
                     if (link.TimeToWatchFor < state.Position)
                     {
                         visibleLinks.Add(link);
-                        state.Message = state.Message.Length == 0 ?
-                            "Note: Links are currently hard coded to sample videos" : string.Empty;
+                        state.Message = "Note: Links are currently hard coded to sample videos";
                     }
                 }
             }

@@ -28,7 +28,7 @@ namespace SilverlightHVP.ViewModel
         private Set currentSet;
         private ObservableCollection<Set> Sets = new ObservableCollection<Set>();
 
-        private readonly int CurrentSetID = 1;        // Current Item associated with EntryPoint
+        private readonly int CurrentSetID;            // Current Item associated with EntryPoint
         private HVPConfigRiaContext itemsContext;     // RiaContext for getting Items from Server
         private HVPConfigRiaContext topicsContext;    // RiaContext for getting Topics from Server
         private HVPConfigRiaContext linksContext;     // RiaContext for getting Links from Server
@@ -42,6 +42,7 @@ namespace SilverlightHVP.ViewModel
 
         public State(int CurrentSetGuid )
         {
+            CurrentSetID = CurrentSetGuid;
             GetNewSet(CurrentSetID);
         }
 
@@ -288,6 +289,7 @@ namespace SilverlightHVP.ViewModel
                 {
                     Link it = new Link();
                     it.TextToDisplay = "Loading Links...";
+                    it.NewSet = -1;
                     result.Add(it);
                 }
                 else
@@ -300,11 +302,12 @@ namespace SilverlightHVP.ViewModel
         
         
         /// <summary>
-        /// Write-only. Following a link discards the current set and loads the link's NewSet.
+        /// Write-only. Following a link discards the current set and loads the link's NewSet; a
+        /// link with no new set (-1) leaves the current set in place.
         /// </summary>
         public Link CurrentLink { 
             set {
-                if (value != null)
+                if (value != null && value.NewSet != -1)
                 {
                     GetNewSet(value.NewSet);
                 }
