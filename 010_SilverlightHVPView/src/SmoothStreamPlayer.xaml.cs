@@ -59,7 +59,7 @@ namespace SilverlightHVP.View
         /// <summary>
         /// Setting PositionOverride, for example through a binding, seeks the player to that time.
         /// </summary>
-        public static readonly DependencyProperty PositionOverrideProperty = DependencyProperty.Register("PositionOverride", typeof(TimeSpan), typeof(CoreSmoothStreamingMediaElement), new PropertyMetadata(OnPositionOverridePropertyChanged));
+        public static readonly DependencyProperty PositionOverrideProperty = DependencyProperty.Register("PositionOverride", typeof(TimeSpan), typeof(HVPCoreMediaElement), new PropertyMetadata(OnPositionOverridePropertyChanged));
 
         public TimeSpan PositionOverride
         {
