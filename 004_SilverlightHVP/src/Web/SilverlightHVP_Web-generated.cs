@@ -286,7 +286,12 @@ namespace SilverlightHVP.Web
         public override object GetIdentity()
         {
             // This identity is built from six key fields, including TextToDisplay. Changing any
-            // one of them gives the instance a different identity.
+            // one of them gives the instance a different identity. While TextToDisplay is null
+            // there is no complete identity, so null is returned.
+            if ((this._textToDisplay == null))
+            {
+                return null;
+            }
             return EntityKey.Create(this._linksID, this._lIstablesID, this._myItem, this._myListableID, this._offset, this._textToDisplay);
         }
     }
@@ -1558,7 +1563,12 @@ namespace SilverlightHVP.Web
         public override object GetIdentity()
         {
             // This identity is made of all six key fields in a fixed order. Two rows that differ
-            // only in TextToDisplay or Offset count as different instances.
+            // only in TextToDisplay or Offset count as different instances. While TextToDisplay
+            // is null there is no complete identity, so null is returned.
+            if ((this._textToDisplay == null))
+            {
+                return null;
+            }
             return EntityKey.Create(this._listablesID, this._myItem, this._myListableID, this._offset, this._textToDisplay, this._topicsID);
         }
     }
