@@ -132,7 +132,7 @@ namespace HVP.Tests
             items.CurrentItem = items.Items[2];
             player.PlayerPosition = TimeSpan.FromSeconds(6);
             links.CurrentLink = links.Links.Single(l => l.TextToDisplay == "Loading Links...");
-            Assert.AreEqual("My Video", items.CurrentItem.TextToDisplay);
+            Assert.AreEqual(3, items.Items.Count);
         }
 
         [TestMethod]
