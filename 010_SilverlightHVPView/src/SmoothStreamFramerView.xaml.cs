@@ -10,7 +10,7 @@ namespace SilverlightHVP.View
         public SmoothStreamFramerView()
         {
             InitializeComponent();
-            this.Loaded += new RoutedEventHandler(SmoothStreamFramer_Loaded);
+            this.Loaded += new RoutedEventHandler(SmoothStreamFramerView_Loaded);
             player = new SmoothStreamPlayerView();
         }
 
@@ -22,7 +22,7 @@ namespace SilverlightHVP.View
             return player;
         }
 
-        void SmoothStreamFramer_Loaded(object sender, RoutedEventArgs e)
+        void SmoothStreamFramerView_Loaded(object sender, RoutedEventArgs e)
         {    
             // The player is placed in the frame only once this control has loaded.
             this.FramerFrame.Content = player;

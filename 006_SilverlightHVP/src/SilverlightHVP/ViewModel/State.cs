@@ -28,7 +28,7 @@ namespace SilverlightHVP.ViewModel
         private Set currentSet;
         private ObservableCollection<Set> Sets = new ObservableCollection<Set>();
 
-        private readonly int CurrentSetID;            // Current Item associated with EntryPoint
+        private readonly int CurrentSetID;            // Current Set associated with EntryPoint
         private HVPConfigRiaContext itemsContext;     // RiaContext for getting Items from Server
         private HVPConfigRiaContext topicsContext;    // RiaContext for getting Topics from Server
         private HVPConfigRiaContext linksContext;     // RiaContext for getting Links from Server
@@ -40,9 +40,9 @@ namespace SilverlightHVP.ViewModel
         private string message = string.Empty; // Empty string = no message
 
 
-        public State(int CurrentSetGuid )
+        public State(int setID)
         {
-            CurrentSetID = CurrentSetGuid;
+            CurrentSetID = setID;
             GetNewSet(CurrentSetID);
         }
 
@@ -233,7 +233,7 @@ namespace SilverlightHVP.ViewModel
                 oldStyleLink.TextToDisplay = link.TextToDisplay;
                 oldStyleLink.TimeToWatchFor = new TimeSpan(0, 0, link.Offset);
                 // A null NewSetID becomes -1.
-                oldStyleLink.NewSet = link.NewSetID == null ? -1 : System.Convert.ToInt32(link.NewSetID);
+                oldStyleLink.NewSet = link.NewSetID == null ? -1 : link.NewSetID.Value;
 
                 CurrentItemHolder.theLinks.Add(oldStyleLink);
             }
